@@ -6,15 +6,12 @@ using Object = UnityEngine.Object;
 
 public class ScriptTests {
 
-	static void Build<T> (string origin, string enemy) where T : MonoBehaviour, new() {
+	static void AssertSlot2Respawns<T> (string origin, string enemy, int respawns) where T : MonoBehaviour, new() {
 		T spawner = new GameObject("Spawner").AddComponent<T>();
 		for (int i = 1; i <= 27; i++) {
 			new GameObject(origin + i).transform.position = new Vector3(i, 2 * i, 0);
 			typeof(T).GetField(enemy + i).SetValue(spawner, new GameObject(enemy + i));
 		}
-	}
-
-	static void AssertSlot2Respawns (string origin, string enemy, int respawns) {
 		MonoBehaviour.RunFrame(0.25f);
 		for (int i = 1; i <= 27; i++)
 			Assert.Equal(GameObject.Find(origin + i).transform.position, GameObject.Find(enemy + i + "(Clone)").transform.position);
@@ -36,14 +33,12 @@ public class ScriptTests {
 
 	[Fact]
 	public void EnemySpawnerRespawnsAKilledEnemyOnceAtItsOrigin () {
-		Build<EnemySpawner>("Enemy_Origin_pt", "enemy");
-		AssertSlot2Respawns("Enemy_Origin_pt", "enemy", 1);
+		AssertSlot2Respawns<EnemySpawner>("Enemy_Origin_pt", "enemy", 1);
 	}
 
 	[Fact]
 	public void InstantiateRespawnsAKilledEnemyTwiceAtItsOrigin () {
-		Build<Instantiate>("Enemy_Origin2_pt", "aenemy");
-		AssertSlot2Respawns("Enemy_Origin2_pt", "aenemy", 2);
+		AssertSlot2Respawns<Instantiate>("Enemy_Origin2_pt", "aenemy", 2);
 	}
 
 	[Fact]
