@@ -233,10 +233,10 @@ public class EnemySpawner : MonoBehaviour {
 		}
 		else {if (count25 >= enemyLimit) CancelInvoke("TopEnemyInvoke26");}
 		if (enemyIns27 == null && startInsEnemy27 == true) {
-			Invoke ("TopEnemy2Invoke27",4);
+			Invoke ("TopEnemyInvoke27",4);
 			startInsEnemy27 = false;
 		}
-		else {if (count26 >= enemyLimit) CancelInvoke("TopEnemy2Invoke27");}
+		else {if (count26 >= enemyLimit) CancelInvoke("TopEnemyInvoke27");}
 	}
 
 	public void TopEnemyInvoke1 () 
@@ -421,7 +421,7 @@ public class EnemySpawner : MonoBehaviour {
 		count25++;
 	}
 
-	public void TopEnemy2Invoke27 () 
+	public void TopEnemyInvoke27 () 
 	{
 		enemyIns27 = (GameObject)Instantiate(enemy27, GameObject.Find ("Enemy_Origin_pt27").transform.position, Quaternion.identity);
 		startInsEnemy27 = true;
