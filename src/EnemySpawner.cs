@@ -3,7 +3,6 @@ using UnityEngine;
 [System.Serializable]
 public class EnemySpawner : MonoBehaviour {
 
-	int count;
 	int count1;
 	int count2;
 	int count3;
@@ -30,6 +29,7 @@ public class EnemySpawner : MonoBehaviour {
 	int count24;
 	int count25;
 	int count26;
+	int count27;
 
 
 	public int enemyLimit = 1;
@@ -106,326 +106,326 @@ public class EnemySpawner : MonoBehaviour {
 			Invoke("TopEnemyInvoke1",4); 
 			startInsEnemy1 = false;
 		}
-		else {if (count >= enemyLimit) CancelInvoke("TopEnemyInvoke1");}
+		else {if (count1 >= enemyLimit) CancelInvoke("TopEnemyInvoke1");}
 		if (enemyIns2 == null && startInsEnemy2 == true) {
 			Invoke("TopEnemyInvoke2",1);
 			startInsEnemy2 = false;
 		}
-		else {if (count1 >= enemyLimit) CancelInvoke("TopEnemyInvoke2");}
+		else {if (count2 >= enemyLimit) CancelInvoke("TopEnemyInvoke2");}
 		if (enemyIns3 == null && startInsEnemy3 == true) {
 			Invoke ("TopEnemyInvoke3",6);
 			startInsEnemy3 = false;
 		}
-		else {if (count2 >= enemyLimit) CancelInvoke("TopEnemyInvoke3");}
+		else {if (count3 >= enemyLimit) CancelInvoke("TopEnemyInvoke3");}
 		if (enemyIns4 == null && startInsEnemy4 == true) {
 			Invoke("TopEnemyInvoke4",12);
 			startInsEnemy4 = false;
 		}
-		else {if (count3 >= enemyLimit) CancelInvoke("TopEnemyInvoke4");}
+		else {if (count4 >= enemyLimit) CancelInvoke("TopEnemyInvoke4");}
 		if (enemyIns5 == null && startInsEnemy5 == true) {
 			Invoke("TopEnemyInvoke5",9);
 			startInsEnemy5 = false;
 		}
-		else {if (count4 >= enemyLimit) CancelInvoke("TopEnemyInvoke5");}
+		else {if (count5 >= enemyLimit) CancelInvoke("TopEnemyInvoke5");}
 		if (enemyIns6 == null && startInsEnemy6 == true) {
 			Invoke ("TopEnemyInvoke6",18);
 			startInsEnemy6 = false;
 		}
-		else {if (count5 >= enemyLimit) CancelInvoke("TopEnemyInvoke6");}
+		else {if (count6 >= enemyLimit) CancelInvoke("TopEnemyInvoke6");}
 		if (enemyIns7 == null && startInsEnemy7 == true) {
 			Invoke("TopEnemyInvoke7",4);
 			startInsEnemy7 = false;
 		}
-		else {if (count6 >= enemyLimit) CancelInvoke("TopEnemyInvoke7");}
+		else {if (count7 >= enemyLimit) CancelInvoke("TopEnemyInvoke7");}
 		if (enemyIns8 == null && startInsEnemy8 == true) {
 			Invoke ("TopEnemyInvoke8",22);
 			startInsEnemy8 = false;
 		}
-		else {if (count7 >= enemyLimit) CancelInvoke("TopEnemyInvoke8");}
+		else {if (count8 >= enemyLimit) CancelInvoke("TopEnemyInvoke8");}
 		if (enemyIns9 == null && startInsEnemy9 == true) {
 			Invoke("TopEnemyInvoke9",4);
 			startInsEnemy9 = false;
 		}
-		else {if (count8 >= enemyLimit) CancelInvoke("TopEnemyInvoke9");}
+		else {if (count9 >= enemyLimit) CancelInvoke("TopEnemyInvoke9");}
 		if (enemyIns10 == null && startInsEnemy10 == true) {
 			Invoke("TopEnemyInvoke10",15);
 			startInsEnemy10 = false;
 		}
-		else {if (count9 >= enemyLimit) CancelInvoke("TopEnemyInvoke10");}
+		else {if (count10 >= enemyLimit) CancelInvoke("TopEnemyInvoke10");}
 		if (enemyIns11 == null && startInsEnemy11 == true) {
 			Invoke("TopEnemyInvoke11",12);
 			startInsEnemy11 = false;
 		}
-		else {if (count10 >= enemyLimit) CancelInvoke("TopEnemyInvoke11");}
+		else {if (count11 >= enemyLimit) CancelInvoke("TopEnemyInvoke11");}
 		if (enemyIns12 == null && startInsEnemy12 == true) {
 			Invoke("TopEnemyInvoke12",4);
 			startInsEnemy12 = false;
 		}
-		else {if (count11 >= enemyLimit) CancelInvoke("TopEnemyInvoke12");}
+		else {if (count12 >= enemyLimit) CancelInvoke("TopEnemyInvoke12");}
 		if (enemyIns13 == null && startInsEnemy13 == true) {
 			Invoke ("TopEnemyInvoke13",9);
 			startInsEnemy13 = false;
 		}
-		else {if (count12 >= enemyLimit) CancelInvoke("TopEnemyInvoke13");}
+		else {if (count13 >= enemyLimit) CancelInvoke("TopEnemyInvoke13");}
 		if (enemyIns14 == null && startInsEnemy14 == true) {
 			Invoke("TopEnemyInvoke14",18);
 			startInsEnemy14 = false;
 		}
-		else {if (count13 >= enemyLimit) CancelInvoke("TopEnemyInvoke14");}
+		else {if (count14 >= enemyLimit) CancelInvoke("TopEnemyInvoke14");}
 		if (enemyIns15 == null && startInsEnemy15 == true) {
 			Invoke ("TopEnemyInvoke15",22);
 			startInsEnemy15 = false;
 		}
-		else {if (count14 >= enemyLimit) CancelInvoke("TopEnemyInvoke15");}
+		else {if (count15 >= enemyLimit) CancelInvoke("TopEnemyInvoke15");}
 		if (enemyIns16 == null && startInsEnemy16 == true) {
 			Invoke("TopEnemyInvoke16",4);
 			startInsEnemy16 = false;
 		}
-		else {if (count15 >= enemyLimit) CancelInvoke("TopEnemyInvoke16");}
+		else {if (count16 >= enemyLimit) CancelInvoke("TopEnemyInvoke16");}
 		if (enemyIns17 == null && startInsEnemy17 == true) {
 			Invoke("TopEnemyInvoke17",15);
 			startInsEnemy17 = false;
 		}
-		else {if (count16 >= enemyLimit) CancelInvoke("TopEnemyInvoke17");}
+		else {if (count17 >= enemyLimit) CancelInvoke("TopEnemyInvoke17");}
 		if (enemyIns18 == null && startInsEnemy18 == true) {
 			Invoke ("TopEnemyInvoke18",6);
 			startInsEnemy18 = false;
 		}
-		else {if (count17 >= enemyLimit) CancelInvoke("TopEnemyInvoke18");}
+		else {if (count18 >= enemyLimit) CancelInvoke("TopEnemyInvoke18");}
 		if (enemyIns19 == null && startInsEnemy19 == true) {
 			Invoke("TopEnemyInvoke19",4);
 			startInsEnemy19 = false;
 		}
-		else {if (count18 >= enemyLimit) CancelInvoke("TopEnemyInvoke19");}
+		else {if (count19 >= enemyLimit) CancelInvoke("TopEnemyInvoke19");}
 		if (enemyIns20 == null && startInsEnemy20 == true) {
 			Invoke ("TopEnemyInvoke20",9);
 			startInsEnemy20 = false;
 		}
-		else {if (count19 >= enemyLimit) CancelInvoke("TopEnemyInvoke20");}
+		else {if (count20 >= enemyLimit) CancelInvoke("TopEnemyInvoke20");}
 		if (enemyIns21 == null && startInsEnemy21 == true) {
 			Invoke("TopEnemyInvoke21",12);
 			startInsEnemy21 = false;
 		}
-		else {if (count20 >= enemyLimit) CancelInvoke("TopEnemyInvoke21");}
+		else {if (count21 >= enemyLimit) CancelInvoke("TopEnemyInvoke21");}
 		if (enemyIns22 == null && startInsEnemy22 == true) {
 			Invoke("TopEnemyInvoke22",4);
 			startInsEnemy22 = false;
 		}
-		else {if (count21 >= enemyLimit) CancelInvoke("TopEnemyInvoke22");}
+		else {if (count22 >= enemyLimit) CancelInvoke("TopEnemyInvoke22");}
 		if (enemyIns23 == null && startInsEnemy23 == true) {
 			Invoke ("TopEnemyInvoke23",18);
 			startInsEnemy23 = false;
 		}
-		else {if (count22 >= enemyLimit) CancelInvoke("TopEnemyInvoke23");}
+		else {if (count23 >= enemyLimit) CancelInvoke("TopEnemyInvoke23");}
 		if (enemyIns24 == null && startInsEnemy24 == true) {
 			Invoke("TopEnemyInvoke24",22);
 			startInsEnemy24 = false;
 		}
-		else {if (count23 >= enemyLimit) CancelInvoke("TopEnemyInvoke24");}
+		else {if (count24 >= enemyLimit) CancelInvoke("TopEnemyInvoke24");}
 		if (enemyIns25 == null && startInsEnemy25 == true) {
 			Invoke("TopEnemyInvoke25",12);
 			startInsEnemy25 = false;
 		}
-		else {if (count24 >= enemyLimit) CancelInvoke("TopEnemyInvoke25");}
+		else {if (count25 >= enemyLimit) CancelInvoke("TopEnemyInvoke25");}
 		if (enemyIns26 == null && startInsEnemy26 == true) {
 			Invoke ("TopEnemyInvoke26",8);
 			startInsEnemy26 = false;
 		}
-		else {if (count25 >= enemyLimit) CancelInvoke("TopEnemyInvoke26");}
+		else {if (count26 >= enemyLimit) CancelInvoke("TopEnemyInvoke26");}
 		if (enemyIns27 == null && startInsEnemy27 == true) {
 			Invoke ("TopEnemyInvoke27",4);
 			startInsEnemy27 = false;
 		}
-		else {if (count26 >= enemyLimit) CancelInvoke("TopEnemyInvoke27");}
+		else {if (count27 >= enemyLimit) CancelInvoke("TopEnemyInvoke27");}
 	}
 
 	public void TopEnemyInvoke1 () 
 	{
 		enemyIns1 = (GameObject)Instantiate(enemy1, GameObject.Find ("Enemy_Origin_pt1").transform.position, Quaternion.identity);
 		startInsEnemy1 = true;
-		count++;
+		count1++;
 	}
 
 	public void TopEnemyInvoke2 () 
 	{
 		enemyIns2 = (GameObject)Instantiate(enemy2, GameObject.Find ("Enemy_Origin_pt2").transform.position, Quaternion.identity);
 		startInsEnemy2 = true;
-		count1++;
+		count2++;
 	}
 
 	public void TopEnemyInvoke3 () 
 	{
 		enemyIns3 = (GameObject)Instantiate(enemy3, GameObject.Find ("Enemy_Origin_pt3").transform.position, Quaternion.identity);
 		startInsEnemy3 = true;
-		count2++;
+		count3++;
 	}
 
 	public void TopEnemyInvoke4 () 
 	{
 		enemyIns4 = (GameObject)Instantiate(enemy4, GameObject.Find ("Enemy_Origin_pt4").transform.position, Quaternion.identity);
 		startInsEnemy4 = true;
-		count3++;
+		count4++;
 	}
 
 	public void TopEnemyInvoke5 () 
 	{
 		enemyIns5 = (GameObject)Instantiate(enemy5, GameObject.Find ("Enemy_Origin_pt5").transform.position, Quaternion.identity);
 		startInsEnemy5 = true;
-		count4++;
+		count5++;
 	}
 
 	public void TopEnemyInvoke6 () 
 	{
 		enemyIns6 = (GameObject)Instantiate(enemy6, GameObject.Find ("Enemy_Origin_pt6").transform.position, Quaternion.identity);
 		startInsEnemy6 = true;
-		count5++;
+		count6++;
 	}
 
 	public void TopEnemyInvoke7 () 
 	{
 		enemyIns7 = (GameObject)Instantiate(enemy7, GameObject.Find ("Enemy_Origin_pt7").transform.position, Quaternion.identity);
 		startInsEnemy7 = true;
-		count6++;
+		count7++;
 	}
 	
 	public void TopEnemyInvoke8 () 
 	{
 		enemyIns8 = (GameObject)Instantiate(enemy8, GameObject.Find ("Enemy_Origin_pt8").transform.position, Quaternion.identity);
 		startInsEnemy8 = true;
-		count7++;
+		count8++;
 	}
 
 	public void TopEnemyInvoke9 () 
 	{
 		enemyIns9 = (GameObject)Instantiate(enemy9, GameObject.Find ("Enemy_Origin_pt9").transform.position, Quaternion.identity);
 		startInsEnemy9 = true;
-		count8++;
+		count9++;
 	}
 
 	public void TopEnemyInvoke10 () 
 	{
 		enemyIns10 = (GameObject)Instantiate(enemy10, GameObject.Find ("Enemy_Origin_pt10").transform.position, Quaternion.identity);
 		startInsEnemy10 = true;
-		count9++;
+		count10++;
 	}
 
 	public void TopEnemyInvoke11 () 
 	{
 		enemyIns11 = (GameObject)Instantiate(enemy11, GameObject.Find ("Enemy_Origin_pt11").transform.position, Quaternion.identity);
 		startInsEnemy11 = true;
-		count10++;
+		count11++;
 	}
 	
 	public void TopEnemyInvoke12 () 
 	{
 		enemyIns12 = (GameObject)Instantiate(enemy12, GameObject.Find ("Enemy_Origin_pt12").transform.position, Quaternion.identity);
 		startInsEnemy12 = true;
-		count11++;
+		count12++;
 	}
 
 	public void TopEnemyInvoke13 () 
 	{
 		enemyIns13 = (GameObject)Instantiate(enemy13, GameObject.Find ("Enemy_Origin_pt13").transform.position, Quaternion.identity);
 		startInsEnemy13 = true;
-		count12++;
+		count13++;
 	}
 
 	public void TopEnemyInvoke14 () 
 	{
 		enemyIns14 = (GameObject)Instantiate(enemy14, GameObject.Find ("Enemy_Origin_pt14").transform.position, Quaternion.identity);
 		startInsEnemy14 = true;
-		count13++;
+		count14++;
 	}
 
 	public void TopEnemyInvoke15 () 
 	{
 		enemyIns15 = (GameObject)Instantiate(enemy15, GameObject.Find ("Enemy_Origin_pt15").transform.position, Quaternion.identity);
 		startInsEnemy15 = true;
-		count14++;
+		count15++;
 	}
 	
 	public void TopEnemyInvoke16 () 
 	{
 		enemyIns16 = (GameObject)Instantiate(enemy16, GameObject.Find ("Enemy_Origin_pt16").transform.position, Quaternion.identity);
 		startInsEnemy16 = true;
-		count15++;
+		count16++;
 	}
 	
 	public void TopEnemyInvoke17 () 
 	{
 		enemyIns17 = (GameObject)Instantiate(enemy17, GameObject.Find ("Enemy_Origin_pt17").transform.position, Quaternion.identity);
 		startInsEnemy17 = true;
-		count16++;
+		count17++;
 	}
 
 	public void TopEnemyInvoke18 () 
 	{
 		enemyIns18 = (GameObject)Instantiate(enemy18, GameObject.Find ("Enemy_Origin_pt18").transform.position, Quaternion.identity);
 		startInsEnemy18 = true;
-		count17++;
+		count18++;
 	}
 
 	public void TopEnemyInvoke19 () 
 	{
 		enemyIns19 = (GameObject)Instantiate(enemy19, GameObject.Find ("Enemy_Origin_pt19").transform.position, Quaternion.identity);
 		startInsEnemy19 = true;
-		count18++;
+		count19++;
 	}
 
 	public void TopEnemyInvoke20 () 
 	{
 		enemyIns20 = (GameObject)Instantiate(enemy20, GameObject.Find ("Enemy_Origin_pt20").transform.position, Quaternion.identity);
 		startInsEnemy20 = true;
-		count19++;
+		count20++;
 	}
 
 	public void TopEnemyInvoke21 () 
 	{
 		enemyIns21 = (GameObject)Instantiate(enemy21, GameObject.Find ("Enemy_Origin_pt21").transform.position, Quaternion.identity);
 		startInsEnemy21 = true;
-		count20++;
+		count21++;
 	}
 	
 	public void TopEnemyInvoke22 () 
 	{
 		enemyIns22 = (GameObject)Instantiate(enemy22, GameObject.Find ("Enemy_Origin_pt22").transform.position, Quaternion.identity);
 		startInsEnemy22 = true;
-		count21++;
+		count22++;
 	}
 	
 	public void TopEnemyInvoke23 () 
 	{
 		enemyIns23 = (GameObject)Instantiate(enemy23, GameObject.Find ("Enemy_Origin_pt23").transform.position, Quaternion.identity);
 		startInsEnemy23 = true;
-		count22++;
+		count23++;
 	}
 
 	public void TopEnemyInvoke24 () 
 	{
 		enemyIns24 = (GameObject)Instantiate(enemy24, GameObject.Find ("Enemy_Origin_pt24").transform.position, Quaternion.identity);
 		startInsEnemy24 = true;
-		count23++;
+		count24++;
 	}
 
 	public void TopEnemyInvoke25 () 
 	{
 		enemyIns25 = (GameObject)Instantiate(enemy25, GameObject.Find ("Enemy_Origin_pt25").transform.position, Quaternion.identity);
 		startInsEnemy25 = true;
-		count24++;
+		count25++;
 	}
 
 	public void TopEnemyInvoke26 () 
 	{
 		enemyIns26 = (GameObject)Instantiate(enemy26, GameObject.Find ("Enemy_Origin_pt26").transform.position, Quaternion.identity);
 		startInsEnemy26 = true;
-		count25++;
+		count26++;
 	}
 
 	public void TopEnemyInvoke27 () 
 	{
 		enemyIns27 = (GameObject)Instantiate(enemy27, GameObject.Find ("Enemy_Origin_pt27").transform.position, Quaternion.identity);
 		startInsEnemy27 = true;
-		count26++;
+		count27++;
 	}
 
 }

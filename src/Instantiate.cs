@@ -3,7 +3,6 @@ using UnityEngine;
 public class Instantiate : MonoBehaviour {
 
 	//counters
-	int acount=0;
 	int acount1=0;
 	int acount2=0;
 	int acount3=0;
@@ -30,6 +29,7 @@ public class Instantiate : MonoBehaviour {
 	int acount24=0;
 	int acount25=0;
 	int acount26=0;
+	int acount27=0;
 		
 	public int enemyLimit = 2;
 	
@@ -159,7 +159,7 @@ public class Instantiate : MonoBehaviour {
 			Invoke ("TopEnemy2Invoke1", 4.0f);
 			startIns2Enemy1 = false;
 		} else {
-			if (acount >= enemyLimit) {
+			if (acount1 >= enemyLimit) {
 				CancelInvoke ("TopEnemy2Invoke1");
 			}
 		}
@@ -167,7 +167,7 @@ public class Instantiate : MonoBehaviour {
 			Invoke ("TopEnemy2Invoke2", 1.0f);
 			startIns2Enemy2 = false;
 		} else {
-			if (acount1 >= enemyLimit) {
+			if (acount2 >= enemyLimit) {
 				CancelInvoke ("TopEnemy2Invoke2");
 			}
 		}
@@ -175,7 +175,7 @@ public class Instantiate : MonoBehaviour {
 			Invoke ("TopEnemy2Invoke3", 1.0f);
 			startIns2Enemy3 = false;
 		} else {
-			if (acount2 >= enemyLimit) {
+			if (acount3 >= enemyLimit) {
 				CancelInvoke ("TopEnemy2Invoke3");
 			}
 		}
@@ -183,7 +183,7 @@ public class Instantiate : MonoBehaviour {
 			Invoke ("TopEnemy2Invoke4", 12.0f);
 			startIns2Enemy4 = false;
 		} else {
-			if (acount3 >= enemyLimit) {
+			if (acount4 >= enemyLimit) {
 				CancelInvoke ("TopEnemy2Invoke4");
 			}
 		}
@@ -191,7 +191,7 @@ public class Instantiate : MonoBehaviour {
 			Invoke ("TopEnemy2Invoke5", 9.0f);
 			startIns2Enemy5 = false;
 		} else {
-			if (acount4 >= enemyLimit) {
+			if (acount5 >= enemyLimit) {
 				CancelInvoke ("TopEnemy2Invoke5");
 			}
 		}
@@ -199,7 +199,7 @@ public class Instantiate : MonoBehaviour {
 			Invoke ("TopEnemy2Invoke6", 18.0f);
 			startIns2Enemy6 = false;
 		} else {
-			if (acount5 >= enemyLimit) {
+			if (acount6 >= enemyLimit) {
 				CancelInvoke ("TopEnemy2Invoke6");
 			}
 		}
@@ -207,7 +207,7 @@ public class Instantiate : MonoBehaviour {
 			Invoke ("TopEnemy2Invoke7", 4.0f);
 			startIns2Enemy7 = false;
 		} else {
-			if (acount6 >= enemyLimit) {
+			if (acount7 >= enemyLimit) {
 				CancelInvoke ("TopEnemy2Invoke7");
 			}
 		}
@@ -215,7 +215,7 @@ public class Instantiate : MonoBehaviour {
 			Invoke ("TopEnemy2Invoke8", 22.0f);
 			startIns2Enemy8 = false;
 		} else {
-			if (acount7 >= enemyLimit) {
+			if (acount8 >= enemyLimit) {
 				CancelInvoke ("TopEnemy2Invoke8");
 			}
 		}
@@ -223,7 +223,7 @@ public class Instantiate : MonoBehaviour {
 			Invoke ("TopEnemy2Invoke9", 4.0f);
 			startIns2Enemy9 = false;
 		} else {
-			if (acount8 >= enemyLimit) {
+			if (acount9 >= enemyLimit) {
 				CancelInvoke ("TopEnemy2Invoke9");
 			}
 		}
@@ -231,7 +231,7 @@ public class Instantiate : MonoBehaviour {
 			Invoke ("TopEnemy2Invoke10", 15.0f);
 			startIns2Enemy10 = false;
 		} else {
-			if (acount9 >= enemyLimit) {
+			if (acount10 >= enemyLimit) {
 				CancelInvoke ("TopEnemy2Invoke10");
 			}
 		}
@@ -239,7 +239,7 @@ public class Instantiate : MonoBehaviour {
 			Invoke ("TopEnemy2Invoke11", 12.0f);
 			startIns2Enemy11 = false;
 		} else {
-			if (acount10 >= enemyLimit) {
+			if (acount11 >= enemyLimit) {
 				CancelInvoke ("TopEnemy2Invoke11");
 			}
 		}
@@ -247,7 +247,7 @@ public class Instantiate : MonoBehaviour {
 			Invoke ("TopEnemy2Invoke12", 4.0f);
 			startIns2Enemy12 = false;
 		} else {
-			if (acount11 >= enemyLimit) {
+			if (acount12 >= enemyLimit) {
 				CancelInvoke ("TopEnemy2Invoke12");
 			}
 		}
@@ -255,7 +255,7 @@ public class Instantiate : MonoBehaviour {
 			Invoke ("TopEnemy2Invoke13", 9.0f);
 			startIns2Enemy13 = false;
 		} else {
-			if (acount12 >= enemyLimit) {
+			if (acount13 >= enemyLimit) {
 				CancelInvoke ("TopEnemy2Invoke13");
 			}
 		}
@@ -263,7 +263,7 @@ public class Instantiate : MonoBehaviour {
 			Invoke ("TopEnemy2Invoke14", 18.0f);
 			startIns2Enemy14 = false;
 		} else {
-			if (acount13 >= enemyLimit) {
+			if (acount14 >= enemyLimit) {
 				CancelInvoke ("TopEnemy2Invoke14");
 			}
 		}
@@ -271,7 +271,7 @@ public class Instantiate : MonoBehaviour {
 			Invoke ("TopEnemy2Invoke15", 22.0f);
 			startIns2Enemy15 = false;
 		} else {
-			if (acount14 >= enemyLimit) {
+			if (acount15 >= enemyLimit) {
 				CancelInvoke ("TopEnemy2Invoke15");
 			}
 		}
@@ -279,7 +279,7 @@ public class Instantiate : MonoBehaviour {
 			Invoke ("TopEnemy2Invoke16", 4.0f);
 			startIns2Enemy16 = false;
 		} else {
-			if (acount15 >= enemyLimit) {
+			if (acount16 >= enemyLimit) {
 				CancelInvoke ("TopEnemy2Invoke16");
 			}
 		}
@@ -287,7 +287,7 @@ public class Instantiate : MonoBehaviour {
 			Invoke ("TopEnemy2Invoke17", 15.0f);
 			startIns2Enemy17 = false;
 		} else {
-			if (acount16 >= enemyLimit) {
+			if (acount17 >= enemyLimit) {
 				CancelInvoke ("TopEnemy2Invoke17");
 			}
 		}
@@ -295,7 +295,7 @@ public class Instantiate : MonoBehaviour {
 			Invoke ("TopEnemy2Invoke18", 6.0f);
 			startIns2Enemy18 = false;
 		} else {
-			if (acount17 >= enemyLimit) {
+			if (acount18 >= enemyLimit) {
 				CancelInvoke ("TopEnemy2Invoke18");
 			}
 		}
@@ -303,7 +303,7 @@ public class Instantiate : MonoBehaviour {
 			Invoke ("TopEnemy2Invoke19", 4.0f);
 			startIns2Enemy19 = false;
 		} else {
-			if (acount18 >= enemyLimit) {
+			if (acount19 >= enemyLimit) {
 				CancelInvoke ("TopEnemy2Invoke19");
 			}
 		}
@@ -311,7 +311,7 @@ public class Instantiate : MonoBehaviour {
 			Invoke ("TopEnemy2Invoke20", 9.0f);
 			startIns2Enemy20 = false;
 		} else {
-			if (acount19 >= enemyLimit) {
+			if (acount20 >= enemyLimit) {
 				CancelInvoke ("TopEnemy2Invoke20");
 			}
 		}
@@ -319,7 +319,7 @@ public class Instantiate : MonoBehaviour {
 			Invoke ("TopEnemy2Invoke21", 12.0f);
 			startIns2Enemy21 = false;
 		} else {
-			if (acount20 >= enemyLimit) {
+			if (acount21 >= enemyLimit) {
 				CancelInvoke ("TopEnemy2Invoke21");
 			}
 		}
@@ -327,7 +327,7 @@ public class Instantiate : MonoBehaviour {
 			Invoke ("TopEnemy2Invoke22", 4.0f);
 			startIns2Enemy22 = false;
 		} else {
-			if (acount21 >= enemyLimit) {
+			if (acount22 >= enemyLimit) {
 				CancelInvoke ("TopEnemy2Invoke22");
 			}
 		}
@@ -335,7 +335,7 @@ public class Instantiate : MonoBehaviour {
 			Invoke ("TopEnemy2Invoke23", 18.0f);
 			startIns2Enemy23 = false;
 		} else {
-			if (acount22 >= enemyLimit) {
+			if (acount23 >= enemyLimit) {
 				CancelInvoke ("TopEnemy2Invoke23");
 			}
 		}
@@ -343,7 +343,7 @@ public class Instantiate : MonoBehaviour {
 			Invoke ("TopEnemy2Invoke24", 22.0f);
 			startIns2Enemy24 = false;
 		} else {
-			if (acount23 >= enemyLimit) {
+			if (acount24 >= enemyLimit) {
 				CancelInvoke ("TopEnemy2Invoke24");
 			}
 		}
@@ -351,7 +351,7 @@ public class Instantiate : MonoBehaviour {
 			Invoke ("TopEnemy2Invoke25", 12.0f);
 			startIns2Enemy25 = false;
 		} else {
-			if (acount24 >= enemyLimit) {
+			if (acount25 >= enemyLimit) {
 				CancelInvoke ("TopEnemy2Invoke25");
 			}
 		}
@@ -359,7 +359,7 @@ public class Instantiate : MonoBehaviour {
 			Invoke ("TopEnemy2Invoke26", 8.0f);
 			startIns2Enemy26 = false;
 		} else {
-			if (acount25 >= enemyLimit) {
+			if (acount26 >= enemyLimit) {
 				CancelInvoke ("TopEnemy2Invoke26");
 			}
 		}
@@ -367,7 +367,7 @@ public class Instantiate : MonoBehaviour {
 			Invoke ("TopEnemy2Invoke27", 4.0f);
 			startIns2Enemy27 = false;
 		} else {
-			if (acount26 >= enemyLimit) {
+			if (acount27 >= enemyLimit) {
 				CancelInvoke ("TopEnemy2Invoke27");
 			}
 		}
@@ -377,162 +377,162 @@ public class Instantiate : MonoBehaviour {
 	void  TopEnemy2Invoke1 (){ 
 		enemy2Ins1 = Instantiate (aenemy1, GameObject.Find ("Enemy_Origin2_pt1").transform.position, Quaternion.identity)as GameObject;
 		startIns2Enemy1 = true;
-		acount++;
+		acount1++;
 	}
 	
 	void  TopEnemy2Invoke2 (){ 
 		enemy2Ins2 = Instantiate (aenemy2, GameObject.Find ("Enemy_Origin2_pt2").transform.position, Quaternion.identity)as GameObject;
 		startIns2Enemy2 = true;
-		acount1++;
+		acount2++;
 	}
 
 	void  TopEnemy2Invoke3 (){ 
 		enemy2Ins3 = Instantiate (aenemy3, GameObject.Find ("Enemy_Origin2_pt3").transform.position, Quaternion.identity)as GameObject;
 		startIns2Enemy3 = true;
-		acount2++;
+		acount3++;
 	}
 
 	void  TopEnemy2Invoke4 (){ 
 		enemy2Ins4 = Instantiate (aenemy4, GameObject.Find ("Enemy_Origin2_pt4").transform.position, Quaternion.identity)as GameObject;
 		startIns2Enemy4 = true;
-		acount3++;
+		acount4++;
 	}
 	
 	void  TopEnemy2Invoke5 (){ 
 		enemy2Ins5 = Instantiate (aenemy5, GameObject.Find ("Enemy_Origin2_pt5").transform.position, Quaternion.identity)as GameObject;
 		startIns2Enemy5 = true;
-		acount4++;
+		acount5++;
 	}
 	
 	void  TopEnemy2Invoke6 (){ 
 		enemy2Ins6 = Instantiate (aenemy6, GameObject.Find ("Enemy_Origin2_pt6").transform.position, Quaternion.identity)as GameObject;
 		startIns2Enemy6 = true;
-		acount5++;
+		acount6++;
 	}
 	
 	void  TopEnemy2Invoke7 (){ 
 		enemy2Ins7 = Instantiate (aenemy7, GameObject.Find ("Enemy_Origin2_pt7").transform.position, Quaternion.identity)as GameObject;
 		startIns2Enemy7 = true;
-		acount6++;
+		acount7++;
 	}
 	
 	void  TopEnemy2Invoke8 (){ 
 		enemy2Ins8 = Instantiate (aenemy8, GameObject.Find ("Enemy_Origin2_pt8").transform.position, Quaternion.identity)as GameObject;
 		startIns2Enemy8 =true;
-		acount7++;
+		acount8++;
 	}
 	
 	void  TopEnemy2Invoke9 (){ 
 		enemy2Ins9 = Instantiate (aenemy9, GameObject.Find ("Enemy_Origin2_pt9").transform.position, Quaternion.identity)as GameObject;
 		startIns2Enemy9 = true;
-		acount8++;
+		acount9++;
 	}
 	
 	void  TopEnemy2Invoke10 (){ 
 		enemy2Ins10 = Instantiate (aenemy10, GameObject.Find ("Enemy_Origin2_pt10").transform.position, Quaternion.identity)as GameObject;
 		startIns2Enemy10 = true;
-		acount9++;
+		acount10++;
 	}
 	
 	void  TopEnemy2Invoke11 (){ 
 		enemy2Ins11 = Instantiate (aenemy11, GameObject.Find ("Enemy_Origin2_pt11").transform.position, Quaternion.identity)as GameObject;
 		startIns2Enemy11 = true;
-		acount10++;
+		acount11++;
 	}
 	
 	void  TopEnemy2Invoke12 (){ 
 		enemy2Ins12 = Instantiate (aenemy12, GameObject.Find ("Enemy_Origin2_pt12").transform.position, Quaternion.identity)as GameObject;
 		startIns2Enemy12 = true;
-		acount11++;
+		acount12++;
 	}
 	
 	void  TopEnemy2Invoke13 (){ 
 		enemy2Ins13 = Instantiate (aenemy13, GameObject.Find ("Enemy_Origin2_pt13").transform.position, Quaternion.identity)as GameObject;
 		startIns2Enemy13 = true;
-		acount12++;
+		acount13++;
 	}
 	
 	void  TopEnemy2Invoke14 (){ 
 		enemy2Ins14 = Instantiate (aenemy14, GameObject.Find ("Enemy_Origin2_pt14").transform.position, Quaternion.identity)as GameObject;
 		startIns2Enemy14 = true;
-		acount13++;
+		acount14++;
 	}
 	
 	void  TopEnemy2Invoke15 (){ 
 		enemy2Ins15 = Instantiate (aenemy15, GameObject.Find ("Enemy_Origin2_pt15").transform.position, Quaternion.identity)as GameObject;
 		startIns2Enemy15 = true;
-		acount14++;
+		acount15++;
 	}
 	
 	void  TopEnemy2Invoke16 (){ 
 		enemy2Ins16 = Instantiate (aenemy16, GameObject.Find ("Enemy_Origin2_pt16").transform.position, Quaternion.identity)as GameObject;
 		startIns2Enemy16 =true;
-		acount15++;
+		acount16++;
 	}
 	
 	void  TopEnemy2Invoke17 (){ 
 		enemy2Ins17 = Instantiate (aenemy17, GameObject.Find ("Enemy_Origin2_pt17").transform.position, Quaternion.identity)as GameObject;
 		startIns2Enemy17 = true;
-		acount16++;
+		acount17++;
 	}
 
 	void  TopEnemy2Invoke18 (){ 
 		enemy2Ins18 = Instantiate (aenemy18, GameObject.Find ("Enemy_Origin2_pt18").transform.position, Quaternion.identity)as GameObject;
 		startIns2Enemy18 = true;
-		acount17++;
+		acount18++;
 	}
 
 	void  TopEnemy2Invoke19 (){ 
 		enemy2Ins19 = Instantiate (aenemy19, GameObject.Find ("Enemy_Origin2_pt19").transform.position, Quaternion.identity)as GameObject;
 		startIns2Enemy19 = true;
-		acount18++;
+		acount19++;
 	}
 	
 	void  TopEnemy2Invoke20 (){ 
 		enemy2Ins20 = Instantiate (aenemy20, GameObject.Find ("Enemy_Origin2_pt20").transform.position, Quaternion.identity)as GameObject;
 		startIns2Enemy20 = true;
-		acount19++;
+		acount20++;
 	}
 	
 	void  TopEnemy2Invoke21 (){ 
 		enemy2Ins21 = Instantiate (aenemy21, GameObject.Find ("Enemy_Origin2_pt21").transform.position, Quaternion.identity)as GameObject;
 		startIns2Enemy21 = true;
-		acount20++;
+		acount21++;
 	}
 	
 	void  TopEnemy2Invoke22 (){ 
 		enemy2Ins22 = Instantiate (aenemy22, GameObject.Find ("Enemy_Origin2_pt22").transform.position, Quaternion.identity)as GameObject;
 		startIns2Enemy22 = true;
-		acount21++;
+		acount22++;
 	}
 	
 	void  TopEnemy2Invoke23 (){ 
 		enemy2Ins23 = Instantiate (aenemy23, GameObject.Find ("Enemy_Origin2_pt23").transform.position, Quaternion.identity)as GameObject;
 		startIns2Enemy23 = true;
-		acount22++;
+		acount23++;
 	}
 	
 	void  TopEnemy2Invoke24 (){ 
 		enemy2Ins24 = Instantiate (aenemy24, GameObject.Find ("Enemy_Origin2_pt24").transform.position, Quaternion.identity)as GameObject;
 		startIns2Enemy24 = true;
-		acount23++;
+		acount24++;
 	}
 	
 	void  TopEnemy2Invoke25 (){ 
 		enemy2Ins25 = Instantiate (aenemy25, GameObject.Find ("Enemy_Origin2_pt25").transform.position, Quaternion.identity)as GameObject;
 		startIns2Enemy25 = true;
-		acount24++;
+		acount25++;
 	}
 	
 	void  TopEnemy2Invoke26 (){ 
 		enemy2Ins26 = Instantiate (aenemy26, GameObject.Find ("Enemy_Origin2_pt26").transform.position, Quaternion.identity)as GameObject;
 		startIns2Enemy26 = true;
-		acount25++;
+		acount26++;
 	}
 	
 	void  TopEnemy2Invoke27 (){ 
 		enemy2Ins27 = Instantiate (aenemy27, GameObject.Find ("Enemy_Origin2_pt27").transform.position, Quaternion.identity)as GameObject;
 		startIns2Enemy27 = true;
-		acount26++;
+		acount27++;
 	}
 }
